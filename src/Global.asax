@@ -1,0 +1,1 @@
+<%@ Application Inherits="TelerikMvcAspxApp.MvcApplication" Language="C#" %>
