@@ -74,16 +74,12 @@ namespace TelerikMvcAspxApp.Controllers
         public List<ExampleModel> GetExampleList()
         {
             List<ExampleModel> exampleList = new List<ExampleModel>();
-            ExampleModel exampleModel;
 
-            exampleModel = new ExampleModel() { ID = 1, Field1 = "Test Field1", Field2 = "Test Field2" };
-            exampleList.Add(exampleModel);
+            exampleList.Add(new ExampleModel() { ID = 1, Field1 = "Test Field1", Field2 = "Test Field2" });
 
-            exampleModel = new ExampleModel() { ID = 1, Field1 = "Test Field1", Field2 = "Test Field2" };
-            exampleList.Add(exampleModel);
+            exampleList.Add(new ExampleModel() { ID = 1, Field1 = "Test Field1", Field2 = "Test Field2" });
 
-            exampleModel = new ExampleModel() { ID = 2, Field1 = "Test Field1", Field2 = "Test Field2" };
-            exampleList.Add(exampleModel);
+            exampleList.Add(new ExampleModel() { ID = 2, Field1 = "Test Field1", Field2 = "Test Field2" });
 
             return exampleList;
         }
